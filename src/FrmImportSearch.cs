@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Threading.Tasks;
 using System.Threading;
-using Rank;
+using static RankSystem.Rank;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using HtmlService.SearchEngine;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using CSkin;
 using System.Drawing.Drawing2D;
 using HtmlService.SearchEngine;
 

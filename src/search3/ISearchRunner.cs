@@ -1,5 +1,6 @@
 namespace RankSystem.search3 {
     using System;
+    using RankSystem.search2;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
