@@ -87,6 +87,15 @@ namespace CCWin.SkinControl
     /// </summary>
     public class WaterTextBox : TextBox
     {
+        /// <summary>
+        /// WinForms masks no multiline box, so a password box stays on one line.
+        /// </summary>
+        public override bool Multiline
+        {
+            get { return base.Multiline; }
+            set { base.Multiline = value && PasswordChar == '\0' && !UseSystemPasswordChar; }
+        }
+
         public string WaterText { get; set; }
         public Color WaterColor { get; set; }
     }
