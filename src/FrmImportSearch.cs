@@ -178,9 +178,10 @@ namespace RankSystem
             // file for its trend.
             path = Application.StartupPath + "\\xml\\import\\" + Helper.User.Domain + ".xml";//当前路径
             UnitUtility.WriteToXml(resultTable, path);//存储结果
-            //结束动画
+            //结束动画（取消的查询已由CancelSearch结束）
             this.BeginInvoke(new Action(() =>
             {
+                if (!flagthread) return;
                 label_jc.Text = "查询完成";
                 btn_kstj.Visible = true;
                 btn_qxcx.Visible = false;

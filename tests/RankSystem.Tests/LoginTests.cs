@@ -64,17 +64,16 @@ namespace RankSystem.Tests
         {
             Ui.Run(() =>
             {
-                var messages = Ui.AnswerMessageBoxes();
                 WebLogin login = ShowLogin("", "hd2026", "hengda-valve.example");
                 Ui.Find<Button>(login, "buttonLogin").PerformClick();
-                Ui.WaitFor(() => messages.Count == 1, "the empty-user message");
-                Assert.Equal("用户名不能为空", messages[0]);
+                Ui.WaitFor(() => Ui.Messages.Count == 1, "the empty-user message");
+                Assert.Equal("用户名不能为空", Ui.Messages[0]);
 
                 Ui.Find<SkinTextBox>(login, "text_userId").Text = "hengda";
                 Ui.Find<SkinTextBox>(login, "text_Pwd").Text = "wrong";
                 Ui.Find<Button>(login, "buttonLogin").PerformClick();
-                Ui.WaitFor(() => messages.Count == 2, "the service's answer");
-                Assert.Equal("密码错误", messages[1]);
+                Ui.WaitFor(() => Ui.Messages.Count == 2, "the service's answer");
+                Assert.Equal("密码错误", Ui.Messages[1]);
                 Application.DoEvents();
                 Assert.True(login.Visible);
                 Assert.Empty(Application.OpenForms.OfType<FrmMain>());

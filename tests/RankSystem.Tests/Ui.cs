@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -16,23 +15,9 @@ namespace RankSystem.Tests
     /// </summary>
     static class Ui
     {
-        /// <summary>
-        /// Under the test host Mono has no entry assembly, so its settings provider misses the
-        /// test's config file: hand the program's settings over from that file.
-        /// </summary>
-        static Ui()
-        {
-            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(Helper).Assembly
-                .GetType("RankSystem.Properties.Settings").GetProperty("Default").GetValue(null);
-            ClientSettingsSection section = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/RankSystem.Properties.Settings");
-            foreach (SettingElement setting in section.Settings)
-            {
-                settings[setting.Name] = setting.Value.ValueXml.InnerText;
-            }
-        }
-
         public static void Run(Action body)
         {
+            lock (Messages) Messages.Clear();
             Exception failure = null;
             Thread thread = new Thread(() =>
             {
@@ -61,29 +46,37 @@ namespace RankSystem.Tests
         }
 
         /// <summary>
-        /// Closes every message box shown from now on, on any thread, and keeps its text.
+        /// The text of each message box shown during the current Ui.Run; every box is closed.
         /// </summary>
-        public static List<string> AnswerMessageBoxes()
+        public static readonly List<string> Messages = new List<string>();
+
+        static readonly System.Threading.Timer answer = new System.Threading.Timer(_ => AnswerMessageBoxes(), null, 100, 100);
+
+        static void AnswerMessageBoxes()
         {
-            List<string> texts = new List<string>();
             FieldInfo text = typeof(MessageBox).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm")
                 .GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-            System.Threading.Timer timer = null;
-            timer = new System.Threading.Timer(_ =>
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible && f.Tag == null).ToList())
             {
-                GC.KeepAlive(timer);
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
-                {
-                    lock (texts)
-                    {
-                        if (texts.Count > 0 && ReferenceEquals(box.Tag, texts)) continue;
-                        box.Tag = texts;
-                        texts.Add((string)text.GetValue(box));
-                    }
-                    box.BeginInvoke(new MethodInvoker(box.Close));
-                }
-            }, null, 100, 100);
-            return texts;
+                box.Tag = Messages;
+                lock (Messages) Messages.Add((string)text.GetValue(box));
+                box.BeginInvoke(new MethodInvoker(box.Close));
+            }
+        }
+
+        /// <summary>
+        /// Logs in through WebLogin and gives the import-search page of the main window.
+        /// </summary>
+        public static FrmImportSearch LogIn(string user, string password, string domain)
+        {
+            WebLogin login = new WebLogin();
+            login.Show();
+            Find<CCWin.SkinControl.SkinTextBox>(login, "text_userId").Text = user;
+            Find<CCWin.SkinControl.SkinTextBox>(login, "text_Pwd").Text = password;
+            Find<CCWin.SkinControl.SkinTextBox>(login, "text_domain").Text = domain;
+            Find<Button>(login, "buttonLogin").PerformClick();
+            WaitFor(() => Application.OpenForms.OfType<FrmImportSearch>().Any(), "the import-search page");
+            return Application.OpenForms.OfType<FrmImportSearch>().Single();
         }
 
         public static T Find<T>(Control parent, string name) where T : Control
