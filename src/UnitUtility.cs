@@ -215,11 +215,10 @@ namespace RankSystem
             saveDialog.DefaultExt = "xls";
             saveDialog.Filter = "Excel文件|*.xls";
             saveDialog.FileName = fileName;
-            saveDialog.ShowDialog();
+            DialogResult dialogResult = saveDialog.ShowDialog();
             saveFileName = saveDialog.FileName;
-            // A cancelled dialog leaves the default name with no drive colon, which is how cancel
-            // is detected.
-            if (saveFileName.IndexOf(":") < 0) return; //被点了取消
+            // A cancelled dialog is told by its result; a path need not hold a drive colon.
+            if (dialogResult != DialogResult.OK) return; //被点了取消
             Aspose.Cells.Workbook workbook = new Aspose.Cells.Workbook();
 
             Aspose.Cells.Worksheet sheet = workbook.Worksheets[0];

@@ -18,6 +18,7 @@ namespace RankSystem.Tests
         public static void Run(Action body)
         {
             lock (Messages) Messages.Clear();
+            SaveAs = null;
             Exception failure = null;
             Thread thread = new Thread(() =>
             {
@@ -46,21 +47,46 @@ namespace RankSystem.Tests
         }
 
         /// <summary>
-        /// The text of each message box shown during the current Ui.Run; every box is closed.
+        /// The text of each message box, and the file name a save dialog offers, shown during the
+        /// current Ui.Run; every one is answered.
         /// </summary>
         public static readonly List<string> Messages = new List<string>();
 
-        static readonly System.Threading.Timer answer = new System.Threading.Timer(_ => AnswerMessageBoxes(), null, 100, 100);
+        /// <summary>
+        /// The file a save dialog shown during the current Ui.Run is to save as; null cancels it.
+        /// </summary>
+        public static string SaveAs;
 
-        static void AnswerMessageBoxes()
+        static readonly System.Threading.Timer answer = new System.Threading.Timer(_ => AnswerDialogs(), null, 100, 100);
+
+        static void AnswerDialogs()
         {
             FieldInfo text = typeof(MessageBox).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm")
                 .GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible && f.Tag == null).ToList())
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Tag == null).ToList())
             {
-                box.Tag = Messages;
-                lock (Messages) Messages.Add((string)text.GetValue(box));
-                box.BeginInvoke(new MethodInvoker(box.Close));
+                if (box.GetType().Name == "MessageBoxForm")
+                {
+                    box.Tag = Messages;
+                    lock (Messages) Messages.Add((string)text.GetValue(box));
+                    box.BeginInvoke(new MethodInvoker(box.Close));
+                }
+                else if (box.GetType().Name == "DialogForm")
+                {
+                    box.Tag = Messages;
+                    string file = SaveAs;
+                    box.BeginInvoke(new MethodInvoker(() =>
+                    {
+                        lock (Messages) Messages.Add(box.Controls.OfType<ComboBox>().Single(c => c.Text.StartsWith("导入查询排名")).Text);
+                        if (file == null)
+                        {
+                            ((Button)box.CancelButton).PerformClick();
+                            return;
+                        }
+                        box.Controls.OfType<ComboBox>().Single(c => c.Text.StartsWith("导入查询排名")).Text = file;
+                        ((Button)box.AcceptButton).PerformClick();
+                    }));
+                }
             }
         }
 

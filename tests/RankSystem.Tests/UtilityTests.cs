@@ -66,8 +66,8 @@ namespace RankSystem.Tests
         public void AMissingFileReadsAsAnEmptyTable()
         {
             DataTable read = UnitUtility.ReadFromXml(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml"));
-            Assert.Equal(0, read.Columns.Count);
-            Assert.Equal(0, read.Rows.Count);
+            Assert.Empty(read.Columns);
+            Assert.Empty(read.Rows);
         }
     }
 
