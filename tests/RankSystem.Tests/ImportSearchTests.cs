@@ -8,8 +8,15 @@ using Xunit;
 
 namespace RankSystem.Tests
 {
-    public class ImportSearchTests
+    public class ImportSearchTests : IDisposable
     {
+        // The test host's start-up folder holds the saved runs: leave none behind.
+        public void Dispose()
+        {
+            File.Delete(SavedRun("www.hengda-valve.example"));
+            File.Delete(SavedRun("lvyuan-tea.example"));
+        }
+
         // Where FrmImportSearch saves a run and reads the last one.
         static string SavedRun(string domain)
         {
