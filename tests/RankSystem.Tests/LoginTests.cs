@@ -12,23 +12,13 @@ namespace RankSystem.Tests
         // The path WebLogin reads and writes.
         static readonly string IniPath = AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "Set\\baseinfo.ini";
 
-        static WebLogin ShowLogin(string user, string password, string domain)
-        {
-            WebLogin login = new WebLogin();
-            login.Show();
-            Ui.Find<SkinTextBox>(login, "text_userId").Text = user;
-            Ui.Find<SkinTextBox>(login, "text_Pwd").Text = password;
-            Ui.Find<SkinTextBox>(login, "text_domain").Text = domain;
-            return login;
-        }
-
         [Fact]
         public void ARememberedLoginOpensTheMainWindowAndFillsTheNextLogin()
         {
             File.Delete(IniPath);
             Ui.Run(() =>
             {
-                WebLogin login = ShowLogin("hengda", "hd2026", "www.hengda-valve.example");
+                WebLogin login = Ui.ShowLogin("hengda", "hd2026", "www.hengda-valve.example");
                 Ui.Find<SkinCheckBox>(login, "ck_dl").Checked = true;
                 Ui.Find<Button>(login, "buttonLogin").PerformClick();
 
@@ -64,7 +54,7 @@ namespace RankSystem.Tests
         {
             Ui.Run(() =>
             {
-                WebLogin login = ShowLogin("", "hd2026", "hengda-valve.example");
+                WebLogin login = Ui.ShowLogin("", "hd2026", "hengda-valve.example");
                 Ui.Find<Button>(login, "buttonLogin").PerformClick();
                 Ui.WaitFor(() => Ui.Messages.Count == 1, "the empty-user message");
                 Assert.Equal("用户名不能为空", Ui.Messages[0]);

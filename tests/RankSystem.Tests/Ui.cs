@@ -91,16 +91,24 @@ namespace RankSystem.Tests
         }
 
         /// <summary>
-        /// Logs in through WebLogin and gives the import-search page of the main window.
+        /// Shows a login window with its three boxes filled.
         /// </summary>
-        public static FrmImportSearch LogIn(string user, string password, string domain)
+        public static WebLogin ShowLogin(string user, string password, string domain)
         {
             WebLogin login = new WebLogin();
             login.Show();
             Find<CCWin.SkinControl.SkinTextBox>(login, "text_userId").Text = user;
             Find<CCWin.SkinControl.SkinTextBox>(login, "text_Pwd").Text = password;
             Find<CCWin.SkinControl.SkinTextBox>(login, "text_domain").Text = domain;
-            Find<Button>(login, "buttonLogin").PerformClick();
+            return login;
+        }
+
+        /// <summary>
+        /// Logs in through WebLogin and gives the import-search page of the main window.
+        /// </summary>
+        public static FrmImportSearch LogIn(string user, string password, string domain)
+        {
+            Find<Button>(ShowLogin(user, password, domain), "buttonLogin").PerformClick();
             WaitFor(() => Application.OpenForms.OfType<FrmImportSearch>().Any(), "the import-search page");
             return Application.OpenForms.OfType<FrmImportSearch>().Single();
         }
