@@ -100,7 +100,7 @@ namespace RankSystem
             // whose result is not "true".
             if (keywords == "")
             {
-                CancelSearch();
+                this.Invoke(new MethodInvoker(CancelSearch));
                 this.BeginInvoke(new Action(() =>
                 {
                     CCWin.MessageBoxEx.Show("未读取到关键词信息", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -220,8 +220,13 @@ namespace RankSystem
                     return "";
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                // The else branch's abort passes through here too, after it has shown its reason.
+                if (!(ex is ThreadAbortException))
+                {
+                    CCWin.MessageBoxEx.Show("未读取到关键词信息：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
                 this.BeginInvoke(new Action(() =>
                 {
                     CancelSearch();
@@ -388,7 +393,7 @@ namespace RankSystem
         /// <param name="list">单条数据</param>
         public void AddRank(KeywordBasex list)
         {
-            searchcount++;
+            Interlocked.Increment(ref searchcount);
             label_info.Invoke(new MethodInvoker(() =>
             {
                 label_info.Text = string.Format(showinfo, searchcount);
@@ -422,9 +427,9 @@ namespace RankSystem
                     }
                     else if (oldrank < list.Rank)
                     {
-                        // This also covers an old rank of 0 against a new positive rank, which
-                        // appears as a fall of the new rank.
-                        trend = "↓ " + (list.Rank - oldrank);
+                        // An old rank of 0 (not in the top 50) against a new positive rank is a
+                        // rise measured up from 50: now ranked 12 shows "↑ 38".
+                        trend = oldrank == 0 ? "↑ " + (50 - list.Rank) : "↓ " + (list.Rank - oldrank);
                     }
                 }
             }
@@ -539,26 +544,30 @@ namespace RankSystem
         private void ck_rankgl_CheckedChanged(object sender, EventArgs e)
         {
             // The grid is rebuilt from nowTable, so toggling the option shows the rows collected
-            // so far in either mode.
-            if (ck_rankgl.Checked == true)
+            // so far in either mode. A running search still adds rows, so nowTable is read under
+            // its lock.
+            lock (nowTable)
             {
-                DataGridView1.Rows.Clear();
-                // The filter matches the literal text set for rank 0 in AddRank, so the two
-                // strings must stay identical.
-                DataRow[] data = nowTable.Select("排名结果 <> '50名以外'");
-                foreach (DataRow item in data)
+                if (ck_rankgl.Checked == true)
                 {
-                    DataRow query1 = item;
-                    DataGridView1.Rows.Add(query1.ItemArray);
+                    DataGridView1.Rows.Clear();
+                    // The filter matches the literal text set for rank 0 in AddRank, so the two
+                    // strings must stay identical.
+                    DataRow[] data = nowTable.Select("排名结果 <> '50名以外'");
+                    foreach (DataRow item in data)
+                    {
+                        DataRow query1 = item;
+                        DataGridView1.Rows.Add(query1.ItemArray);
+                    }
                 }
-            }
-            else
-            {
-                DataGridView1.Rows.Clear();
-                foreach (DataRow item in nowTable.Rows)
+                else
                 {
-                    DataRow query1 = item;
-                    DataGridView1.Rows.Add(query1.ItemArray);
+                    DataGridView1.Rows.Clear();
+                    foreach (DataRow item in nowTable.Rows)
+                    {
+                        DataRow query1 = item;
+                        DataGridView1.Rows.Add(query1.ItemArray);
+                    }
                 }
             }
         }

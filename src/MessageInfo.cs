@@ -37,14 +37,15 @@ namespace RankSystem
         }
 
         /// <summary>
-        /// Returns "" for an empty message or a missing key. The key is found by plain substring
-        /// search, so a key that appears inside an earlier value or key matches there first.
+        /// Returns "" for an empty message or a missing key. The key is found as a whole key, at the
+        /// start of the message or after separativeTwo, so one that appears inside an earlier value
+        /// or key does not match there.
         /// </summary>
         public string GetValue(string keyName, string message)
         {
             if (message != "")
             {
-                int firstIndex = message.IndexOf(keyName);
+                int firstIndex = (separativeTwo + message).IndexOf(separativeTwo + keyName + separativeOne);
                 if(firstIndex < 0)
                 {
                     return "";

@@ -28,8 +28,13 @@ namespace RankSystem
             // string here.
             string urlElements = "https://www.baidu.com/s?wd={0}&&rn=" + limit.ToString();
             SearchResult result = baidu.Overshot(keyword, domain, urlElements);
-            // Unlike the other engines, there is no fallback object here: result is dereferenced
-            // on the left of the assignment, so a null result throws before the null check runs.
+            if (result == null)
+            {
+                result = new SearchResult();
+                result.Rank = 0;
+                result.RecommendWords = new List<string>();
+                result.KeyWord = keyword;
+            }
             // Content of 100 characters or fewer is replaced with the marker text.
             result.HtmlContent = result != null && result.HtmlContent != null && result.HtmlContent.Length > 100 ? result.HtmlContent : "HTML ERROR!";
             // Normalises a null snapshot address to "" so callers can use it without checking.

@@ -230,8 +230,8 @@ namespace RankSystem
             int rowIndex = 0;
             int colIndex = 0;
             int myCell_ColCountT = myDGV.Columns.Count;
-            // Rows.Count includes the new-row placeholder when the grid allows adding rows, which
-            // exports an empty last line.
+            // Rows.Count includes the new-row placeholder when the grid allows adding rows; that
+            // row is skipped below.
             int myCell_RowCountT = myDGV.Rows.Count;
 
             for (int j = 0; j < myCell_ColCountT; j++)
@@ -254,6 +254,7 @@ namespace RankSystem
             rowIndex++;
             for (int i = 0; i < myCell_RowCountT; i++)
             {
+                if (myDGV.Rows[i].IsNewRow) continue;
                 colIndex = 0;
                 for (int j = 0; j < myCell_ColCountT; j++)
                 {
@@ -272,7 +273,7 @@ namespace RankSystem
             workbook.Save(saveFileName);
 
 
-            MessageBox.Show("文件： " + fileName + ".xls 保存成功", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show("文件： " + saveFileName + " 保存成功", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         #endregion

@@ -31,12 +31,21 @@ namespace RankSystem
             // still blocks the window while it runs; it only lets the click finish first.
             this.BeginInvoke(new MethodInvoker(delegate()
             {
-                RankService.RankService RankService = new RankService.RankService();
-                RankService.Url = Helper.RankService_URL;
-                string strResult = RankService.ManageLogin(UserCode, PassWord, Domain);
-                JObject jo = (JObject)JsonConvert.DeserializeObject(strResult);
-                string description = jo["description"].ToString();
-                string result = jo["result"].ToString();
+                JObject jo;
+                string description, result;
+                // An unreachable service or a reply that is not the expected JSON object is shown
+                // as a login error, and the login window stays.
+                try
+                {
+                    RankService.RankService RankService = new RankService.RankService();
+                    RankService.Url = Helper.RankService_URL;
+                    string strResult = RankService.ManageLogin(UserCode, PassWord, Domain);
+                    jo = (JObject)JsonConvert.DeserializeObject(strResult);
+                    description = jo["description"].ToString();
+                    result = jo["result"].ToString();
+                }
+                catch (Exception ex)
+                { MessageBoxEx.Show("登录失败：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); return; }
                 // The service returns JSON whose "result" is compared as text, so only the exact
                 // string "true" counts as a successful login.
                 if (result == "true")

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Net;
 using HtmlService.SearchEngine;
 using Xunit;
 
@@ -44,6 +45,19 @@ namespace RankSystem.Tests
                 Assert.Contains("止回阀_恒达阀门", baidu.HtmlContent);
 
                 Assert.Null(new BaiduEngine().Overshot("止回阀", "hengda-valve.example", "http://www.baidu.com/missing?wd={0}"));
+                IWebProxy proxy = WebRequest.DefaultWebProxy;
+                WebRequest.DefaultWebProxy = new WebProxy(TestConfig.Unreachable);
+                try
+                {
+                    SearchResult failed = new SearchService().GetRank(" 止回阀 ", "hengda-valve.example");
+                    Assert.Equal(0, failed.Rank);
+                    Assert.Equal("止回阀", failed.KeyWord);
+                    Assert.Equal("HTML ERROR!", failed.HtmlContent);
+                }
+                finally
+                {
+                    WebRequest.DefaultWebProxy = proxy;
+                }
                 Assert.Equal(0, new SearchService().M_GetRank_360("止回阀", "no-such-site.example").Rank);
             });
         }

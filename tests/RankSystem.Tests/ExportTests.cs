@@ -33,7 +33,7 @@ namespace RankSystem.Tests
                     grid.Columns["Column5"].Visible = false;
                     Ui.SaveAs = path;
                     UnitUtility.ExportExcel("导入查询排名", grid);
-                    Assert.Equal(new[] { "导入查询排名", "文件： 导入查询排名.xls 保存成功" }, Ui.Messages);
+                    Assert.Equal(new[] { "导入查询排名", "文件： " + path + " 保存成功" }, Ui.Messages);
                 });
 
                 using (FileStream file = File.OpenRead(path))

@@ -92,15 +92,17 @@ namespace RankSystem.Tests
                 new object[] { "不锈钢阀门", "百度", 15 },
                 new object[] { "蝶阀价格", "百度", 1 },
                 new object[] { "闸阀", "百度", 12 },
-                new object[] { "球阀厂家", "百度", 1 });
+                new object[] { "球阀厂家", "百度", 1 },
+                new object[] { "不锈钢阀门", "360", 0 });
             Ui.Run(() =>
             {
-                string[][] rows = Search(Ui.LogIn("hengda", "hd2026", "www.hengda-valve.example"), "chk_baidu");
+                string[][] rows = Search(Ui.LogIn("hengda", "hd2026", "www.hengda-valve.example"), "chk_baidu", "chk_360");
                 Assert.Equal("↑ 3", Row(rows, "不锈钢阀门", "百度")[3]);
                 Assert.Equal("↓ 2", Row(rows, "蝶阀价格", "百度")[3]);
                 Assert.Equal("↓ 38", Row(rows, "闸阀", "百度")[3]);
                 Assert.Equal("→", Row(rows, "球阀厂家", "百度")[3]);
                 Assert.Equal("→", Row(rows, "止回阀", "百度")[3]);
+                Assert.Equal("↑ 38", Row(rows, "不锈钢阀门", "360")[3]);
             });
         }
 
@@ -157,6 +159,13 @@ namespace RankSystem.Tests
                 Assert.Equal("该域名没有导入的关键词", Ui.Messages[1]);
                 Assert.True(Ui.Find<SkinButton>(page, "btn_kstj").Visible);
                 Assert.Empty(Rows(page));
+
+                TestConfig.WithServiceAt(TestConfig.Unreachable, () =>
+                {
+                    Ui.Find<SkinButton>(page, "btn_kstj").PerformClick();
+                    Ui.WaitFor(() => Ui.Messages.Count == 3 && Ui.Find<Label>(page, "label_jc").Text == "查询已被取消", "the unreachable service's message");
+                });
+                Assert.StartsWith("未读取到关键词信息", Ui.Messages[2]);
             });
         }
 

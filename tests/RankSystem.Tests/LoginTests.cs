@@ -64,6 +64,13 @@ namespace RankSystem.Tests
                 Ui.Find<Button>(login, "buttonLogin").PerformClick();
                 Ui.WaitFor(() => Ui.Messages.Count == 2, "the service's answer");
                 Assert.Equal("密码错误", Ui.Messages[1]);
+
+                TestConfig.WithServiceAt(TestConfig.Unreachable, () =>
+                {
+                    Ui.Find<Button>(login, "buttonLogin").PerformClick();
+                    Ui.WaitFor(() => Ui.Messages.Count == 3, "the unreachable service's message");
+                });
+                Assert.StartsWith("登录失败", Ui.Messages[2]);
                 Application.DoEvents();
                 Assert.True(login.Visible);
                 Assert.Empty(Application.OpenForms.OfType<FrmMain>());

@@ -25,12 +25,38 @@ namespace RankSystem.Tests
         {
             ClientSettingsSection section = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/RankSystem.Properties.Settings");
             GC.KeepAlive(WebRequest.DefaultWebProxy);
-            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(Helper).Assembly
-                .GetType("RankSystem.Properties.Settings").GetProperty("Default").GetValue(null);
             foreach (SettingElement setting in section.Settings)
             {
-                settings[setting.Name] = setting.Value.ValueXml.InnerText;
+                Settings[setting.Name] = setting.Value.ValueXml.InnerText;
             }
         }
+
+        /// <summary>
+        /// The program's settings (Properties.Settings.Default).
+        /// </summary>
+        internal static ApplicationSettingsBase Settings
+        {
+            get
+            {
+                return (ApplicationSettingsBase)typeof(Helper).Assembly
+                    .GetType("RankSystem.Properties.Settings").GetProperty("Default").GetValue(null);
+            }
+        }
+
+        /// <summary>
+        /// Runs body with the program's rank service address set to url, then sets it back.
+        /// </summary>
+        internal static void WithServiceAt(string url, Action body)
+        {
+            object address = Settings["RankSystem_RankService_RankService"];
+            Settings["RankSystem_RankService_RankService"] = url;
+            try { body(); }
+            finally { Settings["RankSystem_RankService_RankService"] = address; }
+        }
+
+        /// <summary>
+        /// An address on this machine where nothing answers.
+        /// </summary>
+        internal const string Unreachable = "http://127.0.0.1:1/RankService.asmx";
     }
 }

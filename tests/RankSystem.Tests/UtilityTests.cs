@@ -15,12 +15,14 @@ namespace RankSystem.Tests
             MessageInfo message = new MessageInfo("=", ";");
             message.AddPara("user", "张三");
             message.AddPara("domain", "a.example");
+            message.AddPara("main", "b.example");
 
-            Assert.Equal("user=张三;domain=a.example;", message.SourceMessage);
+            Assert.Equal("user=张三;domain=a.example;main=b.example;", message.SourceMessage);
             Assert.Equal("a.example", message.GetValue("domain"));
+            Assert.Equal("b.example", message.GetValue("main"));
             Assert.Equal("", message.GetValue("missing"));
-            Assert.Equal(new[] { "user", "domain" }, message.Keys);
-            Assert.Equal(new[] { "张三", "a.example" }, message.Values);
+            Assert.Equal(new[] { "user", "domain", "main" }, message.Keys);
+            Assert.Equal(new[] { "张三", "a.example", "b.example" }, message.Values);
         }
 
         [Fact]
