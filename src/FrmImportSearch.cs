@@ -126,8 +126,7 @@ namespace RankSystem
             ArrayClass.M_Baidu.ssName = "百度移动";
             ArrayClass.M_360.ssName = "360移动";
             ArrayClass.M_Sogou.ssName = "搜狗移动";
-            List<KeywordBasex> kwlist = new List<KeywordBasex>();
-            kwlist = AddSearchKey(keywords);
+            List<KeywordBasex> kwlist = AddSearchKey(keywords);
             this.label_jc.Invoke(new MethodInvoker(() =>
             {
                 label_jc.Text = "开始进行数据查询...";
@@ -157,9 +156,9 @@ namespace RankSystem
                     KeywordList3.Add(item);
                 }
             }
-            Task taskA = new Task(() => GetRank1(KeywordList1));
-            Task taskB = new Task(() => GetRank1(KeywordList2));
-            Task taskC = new Task(() => GetRank1(KeywordList3));
+            Task taskA = new Task(() => GetRanks(KeywordList1));
+            Task taskB = new Task(() => GetRanks(KeywordList2));
+            Task taskC = new Task(() => GetRanks(KeywordList3));
             taskA.Start();
             taskB.Start();
             taskC.Start();
@@ -305,10 +304,10 @@ namespace RankSystem
         /// 查询的主要方法
         /// </summary>
         /// <param name="kwlist">关键词的列表</param>
-        public void GetRank1(object kwlist)
+        public void GetRanks(List<KeywordBasex> kwlist)
         {
             SearchService searchservice = new SearchService();
-            foreach (KeywordBasex list in (List<KeywordBasex>)kwlist)
+            foreach (KeywordBasex query in kwlist)
             {
                 // Cancel is honoured only between keywords, so a query already in progress still
                 // finishes and adds its row.
@@ -317,46 +316,46 @@ namespace RankSystem
                 //根据搜索引擎名称进行查询
                 try
                 {
-                    switch (list.SearchName)
+                    switch (query.SearchName)
                     {
                         case "百度":
-                            sr = searchservice.GetRank(list.Keyword, list.Site, 50);
+                            sr = searchservice.GetRank(query.Keyword, query.Site, 50);
                             break;
                         case "360":
-                            sr = searchservice.GetRank360(list.Keyword, list.Site);
+                            sr = searchservice.GetRank360(query.Keyword, query.Site);
                             break;
                         case "搜狗":
-                            sr = searchservice.GetRankSougo(list.Keyword, list.Site);
+                            sr = searchservice.GetRankSougo(query.Keyword, query.Site);
                             break;
                         case "必应":
-                            sr = searchservice.GetRankBing(list.Keyword, list.Site);
+                            sr = searchservice.GetRankBing(query.Keyword, query.Site);
                             break;
                         case "有道":
-                            sr = searchservice.GetRankYoudao(list.Keyword, list.Site);
+                            sr = searchservice.GetRankYoudao(query.Keyword, query.Site);
                             break;
                         case "UC神马":
-                            sr = searchservice.M_GetRank_UC(list.Keyword, list.Site);
+                            sr = searchservice.M_GetRank_UC(query.Keyword, query.Site);
                             break;
                         case "百度移动":
-                            sr = searchservice.M_GetRank_Baidu(list.Keyword, list.Site);
+                            sr = searchservice.M_GetRank_Baidu(query.Keyword, query.Site);
                             break;
                         case "搜狗移动":
-                            sr = searchservice.M_GetRank_Sogou(list.Keyword, list.Site);
+                            sr = searchservice.M_GetRank_Sogou(query.Keyword, query.Site);
                             break;
                         case "360移动":
-                            sr = searchservice.M_GetRank_360(list.Keyword, list.Site);
+                            sr = searchservice.M_GetRank_360(query.Keyword, query.Site);
                             break;
                         default:
                             break;
                     }
                     KeywordBasex item = new KeywordBasex();
-                    item.SearchName = list.SearchName;
-                    item.Site = list.Site;
-                    item.Keyword = list.Keyword;
+                    item.SearchName = query.SearchName;
+                    item.Site = query.Site;
+                    item.Keyword = query.Keyword;
                     item.Rank = sr.Rank;
                     item.RecordCount = sr.RecordCount;
                     // Only the "百度" path fills TopCount; every other engine shows "-".
-                    if (list.SearchName == "百度")
+                    if (query.SearchName == "百度")
                     {
                         item.TopCount = sr.TopCount.ToString();
                     }
@@ -370,12 +369,12 @@ namespace RankSystem
                 catch (Exception)
                 {
                     KeywordBasex item = new KeywordBasex();
-                    item.SearchName = list.SearchName;
-                    item.Site = list.Site;
-                    item.Keyword = list.Keyword;
+                    item.SearchName = query.SearchName;
+                    item.Site = query.Site;
+                    item.Keyword = query.Keyword;
                     item.Rank = sr.Rank;
                     item.RecordCount = sr.RecordCount;
-                    if (list.SearchName == "百度")
+                    if (query.SearchName == "百度")
                     {
                         item.TopCount = sr.TopCount.ToString();
                     }
@@ -390,8 +389,8 @@ namespace RankSystem
         /// <summary>
         /// 生成结果集
         /// </summary>
-        /// <param name="list">单条数据</param>
-        public void AddRank(KeywordBasex list)
+        /// <param name="item">单条数据</param>
+        public void AddRank(KeywordBasex item)
         {
             Interlocked.Increment(ref searchcount);
             label_info.Invoke(new MethodInvoker(() =>
@@ -406,13 +405,13 @@ namespace RankSystem
             {
                 // Single quotes are doubled so keywords containing ' still form a valid DataTable
                 // filter. A row matches only when both the engine name and the keyword are equal.
-                DataRow row = oldTable.Select("SearchName='" + (list.SearchName ?? "").Replace("'", "''") + "' and Keyword='" + (list.Keyword ?? "").Replace("'", "''") + "'").FirstOrDefault();//精确匹配
+                DataRow row = oldTable.Select("SearchName='" + (item.SearchName ?? "").Replace("'", "''") + "' and Keyword='" + (item.Keyword ?? "").Replace("'", "''") + "'").FirstOrDefault();//精确匹配
                 if (row != null)
                 {
                     int oldrank = Convert.ToInt32(row["Rank"].ToString());
-                    if (oldrank > list.Rank)
+                    if (oldrank > item.Rank)
                     {
-                        if (list.Rank == 0)
+                        if (item.Rank == 0)
                         {
                             // Rank 0 means the site was not found in the top 50, so the fall is
                             // measured down to 50. For example, an old rank of 12 now unranked
@@ -422,18 +421,18 @@ namespace RankSystem
                         else
                         {
                             // Smaller is better, so going from 15 to 4 shows "↑ 11".
-                            trend = "↑ " + (oldrank - list.Rank);
+                            trend = "↑ " + (oldrank - item.Rank);
                         }
                     }
-                    else if (oldrank < list.Rank)
+                    else if (oldrank < item.Rank)
                     {
                         // An old rank of 0 (not in the top 50) against a new positive rank is a
                         // rise measured up from 50: now ranked 12 shows "↑ 38".
-                        trend = oldrank == 0 ? "↑ " + (50 - list.Rank) : "↓ " + (list.Rank - oldrank);
+                        trend = oldrank == 0 ? "↑ " + (50 - item.Rank) : "↓ " + (item.Rank - oldrank);
                     }
                 }
             }
-            int rank = list.Rank;
+            int rank = item.Rank;
             string rankstr = "";
             if (rank != 0)
             {
@@ -455,8 +454,8 @@ namespace RankSystem
                 {
                     // The order of these values must match the grid columns Column1 to Column6 and
                     // the nowTable columns.
-                    string[] row1 = { list.Keyword, list.SearchName, rankstr, trend, list.RecordCount.ToString(),list.TopCount };
-                    DataGridView1.Rows.Add(row1);
+                    string[] values = { item.Keyword, item.SearchName, rankstr, trend, item.RecordCount.ToString(),item.TopCount };
+                    DataGridView1.Rows.Add(values);
                     // Moves the current cell to the newest row so the grid follows progress.
                     DataGridView1.CurrentCell = DataGridView1.Rows[DataGridView1.Rows.Count - 1].Cells[0];
                 }));
@@ -467,21 +466,21 @@ namespace RankSystem
             lock (resultTable)
             {
                 DataRow dr = resultTable.NewRow();
-                dr["Keyword"] = list.Keyword;
-                dr["SearchName"] = list.SearchName;
-                dr["Rank"] = list.Rank;
+                dr["Keyword"] = item.Keyword;
+                dr["SearchName"] = item.SearchName;
+                dr["Rank"] = item.Rank;
                 resultTable.Rows.Add(dr);
             }
 
             lock (nowTable)
             {
                 DataRow dr = nowTable.NewRow();
-                dr["关键词"] = list.Keyword;
-                dr["搜索引擎"] = list.SearchName;
+                dr["关键词"] = item.Keyword;
+                dr["搜索引擎"] = item.SearchName;
                 dr["排名结果"] = rankstr;
                 dr["走势"] = trend;
-                dr["搜索量"] = list.RecordCount.ToString();
-                dr["独立网站数"] = list.TopCount;
+                dr["搜索量"] = item.RecordCount.ToString();
+                dr["独立网站数"] = item.TopCount;
                 nowTable.Rows.Add(dr);
             }
         }
@@ -556,8 +555,7 @@ namespace RankSystem
                     DataRow[] data = nowTable.Select("排名结果 <> '50名以外'");
                     foreach (DataRow item in data)
                     {
-                        DataRow query1 = item;
-                        DataGridView1.Rows.Add(query1.ItemArray);
+                        DataGridView1.Rows.Add(item.ItemArray);
                     }
                 }
                 else
@@ -565,8 +563,7 @@ namespace RankSystem
                     DataGridView1.Rows.Clear();
                     foreach (DataRow item in nowTable.Rows)
                     {
-                        DataRow query1 = item;
-                        DataGridView1.Rows.Add(query1.ItemArray);
+                        DataGridView1.Rows.Add(item.ItemArray);
                     }
                 }
             }
