@@ -70,15 +70,15 @@ namespace RankSystem
         public static string GetConfig(string key)
         {
             //读取标记  
-            string GetConfig = string.Empty;
+            string value = string.Empty;
             // OpenExeConfiguration ::「获取或设置应用程序的配置文件名」
             // http://msdn.microsoft.com/zh-cn/library/system.configuration.configurationuserlevel.aspx
             var configuration = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             if (configuration.AppSettings.Settings[key] != null)
             {
-                GetConfig = configuration.AppSettings.Settings[key].Value;
+                value = configuration.AppSettings.Settings[key].Value;
             }
-            return GetConfig;
+            return value;
         }
         #endregion
 
@@ -100,10 +100,10 @@ namespace RankSystem
 
                 XmlTextWriter writer = new XmlTextWriter(address, System.Text.Encoding.GetEncoding("GBK"));
                 writer.Formatting = Formatting.Indented;
-                writer.WriteStartDocument();//[1]
-                writer.WriteComment("DataTable: " + dt.TableName);//[2]
-                writer.WriteStartElement("DataTable");//[3]
-                writer.WriteAttributeString("TableName", dt.TableName);//[4]
+                writer.WriteStartDocument();
+                writer.WriteComment("DataTable: " + dt.TableName);
+                writer.WriteStartElement("DataTable");
+                writer.WriteAttributeString("TableName", dt.TableName);
 
                 writer.WriteAttributeString("CountOfRows", dt.Rows.Count.ToString());
                 writer.WriteAttributeString("CountOfColumns", dt.Columns.Count.ToString());
@@ -113,7 +113,7 @@ namespace RankSystem
                 {
                     writer.WriteAttributeString("Column" + i.ToString(), dt.Columns[i].ColumnName);
                 }
-                writer.WriteEndElement();//[10]
+                writer.WriteEndElement();
 
                 //保存每行的数据
                 for (int i = 0; i < dt.Rows.Count; i++)
@@ -129,9 +129,9 @@ namespace RankSystem
                     writer.WriteEndElement();
                 }
 
-                writer.WriteEndElement();//[10]
-                writer.WriteEndDocument();//[11]
-                writer.Close();//[12]
+                writer.WriteEndElement();
+                writer.WriteEndDocument();
+                writer.Close();
             }
             catch (Exception ex)
             {
@@ -167,12 +167,12 @@ namespace RankSystem
                 int countOfRow = 0;
                 // The row and column counts are only checked for being numbers; the real counts
                 // come from the child nodes.
-                if (!int.TryParse(((XmlElement)node).GetAttribute("CountOfRows").ToString(), out countOfRow))
+                if (!int.TryParse(((XmlElement)node).GetAttribute("CountOfRows"), out countOfRow))
                 {
                     throw (new Exception("行数转换失败"));
                 }
                 int countOfColumn = 0;
-                if (!int.TryParse(((XmlElement)node).GetAttribute("CountOfColumns").ToString(), out countOfColumn))
+                if (!int.TryParse(((XmlElement)node).GetAttribute("CountOfColumns"), out countOfColumn))
                 {
                     throw (new Exception("列数转换失败"));
                 }
@@ -186,7 +186,7 @@ namespace RankSystem
                     string[] tempStr = new string[(node.ChildNodes[0] as XmlElement).Attributes.Count];
                     for (int j = 0; j < tempStr.Length; j++)
                     {
-                        tempStr[j] = (node.ChildNodes[i] as XmlElement).Attributes[j].Value.ToString();
+                        tempStr[j] = (node.ChildNodes[i] as XmlElement).Attributes[j].Value;
                     }
                     dt.Rows.Add(tempStr);
                 }
@@ -229,12 +229,12 @@ namespace RankSystem
             headerStyle.Font.IsBold = true;//字体加粗
             int rowIndex = 0;
             int colIndex = 0;
-            int myCell_ColCountT = myDGV.Columns.Count;
+            int columnCount = myDGV.Columns.Count;
             // Rows.Count includes the new-row placeholder when the grid allows adding rows; that
             // row is skipped below.
-            int myCell_RowCountT = myDGV.Rows.Count;
+            int rowCount = myDGV.Rows.Count;
 
-            for (int j = 0; j < myCell_ColCountT; j++)
+            for (int j = 0; j < columnCount; j++)
             {
                 if (!myDGV.Columns[j].Visible)
                     continue;
@@ -252,11 +252,11 @@ namespace RankSystem
 
             }
             rowIndex++;
-            for (int i = 0; i < myCell_RowCountT; i++)
+            for (int i = 0; i < rowCount; i++)
             {
                 if (myDGV.Rows[i].IsNewRow) continue;
                 colIndex = 0;
-                for (int j = 0; j < myCell_ColCountT; j++)
+                for (int j = 0; j < columnCount; j++)
                 {
                     if (!myDGV.Columns[j].Visible)
                         continue;
