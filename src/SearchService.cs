@@ -141,11 +141,10 @@ namespace RankSystem
         /// <returns></returns>
         public SearchResult GetRankYahoo(string keyword, string domain)
         {
-            YahooEngine youdao = new YahooEngine();
+            YahooEngine yahoo = new YahooEngine();
             keyword = keyword.Trim();
-            // The variable name aside, this queries Yahoo; pz=100 in the template asks for 100
-            // results per page.
-            SearchResult result = youdao.Overshot(keyword, domain, "https://search.yahoo.com/search?p={0}&fp=1&ei=UTF-8&fr=yfp-t-901&save=0&&b={1}&pz=100");
+            // pz=100 in the template asks for 100 results per page.
+            SearchResult result = yahoo.Overshot(keyword, domain, "https://search.yahoo.com/search?p={0}&fp=1&ei=UTF-8&fr=yfp-t-901&save=0&&b={1}&pz=100");
             if (result == null)
             {
                 result = new SearchResult();
