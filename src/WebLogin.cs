@@ -37,9 +37,9 @@ namespace RankSystem
                 // as a login error, and the login window stays.
                 try
                 {
-                    RankService.RankService RankService = new RankService.RankService();
-                    RankService.Url = Helper.RankService_URL;
-                    string strResult = RankService.ManageLogin(UserCode, PassWord, Domain);
+                    RankService.RankService rankService = new RankService.RankService();
+                    rankService.Url = Helper.RankService_URL;
+                    string strResult = rankService.ManageLogin(UserCode, PassWord, Domain);
                     jo = (JObject)JsonConvert.DeserializeObject(strResult);
                     description = jo["description"].ToString();
                     result = jo["result"].ToString();
