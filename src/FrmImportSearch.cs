@@ -319,7 +319,7 @@ namespace RankSystem
                     switch (query.SearchName)
                     {
                         case "百度":
-                            sr = searchservice.GetRank(query.Keyword, query.Site, 50);
+                            sr = searchservice.GetRank(query.Keyword, query.Site, EngineBase.MaxResults);
                             break;
                         case "360":
                             sr = searchservice.GetRank360(query.Keyword, query.Site);
@@ -416,7 +416,7 @@ namespace RankSystem
                             // Rank 0 means the site was not found in the top 50, so the fall is
                             // measured down to 50. For example, an old rank of 12 now unranked
                             // shows "↓ 38".
-                            trend = "↓ " + (50 - oldrank);
+                            trend = "↓ " + (EngineBase.MaxResults - oldrank);
                         }
                         else
                         {
@@ -428,7 +428,7 @@ namespace RankSystem
                     {
                         // An old rank of 0 (not in the top 50) against a new positive rank is a
                         // rise measured up from 50: now ranked 12 shows "↑ 38".
-                        trend = oldrank == 0 ? "↑ " + (50 - item.Rank) : "↓ " + (item.Rank - oldrank);
+                        trend = oldrank == 0 ? "↑ " + (EngineBase.MaxResults - item.Rank) : "↓ " + (item.Rank - oldrank);
                     }
                 }
             }

@@ -20,7 +20,7 @@ namespace RankSystem
         /// <param name="domain">域名</param>
         /// <param name="limit">搜索深度</param>
         /// <returns></returns>
-        public SearchResult GetRank(string keyword, string domain, int limit = 50)
+        public SearchResult GetRank(string keyword, string domain, int limit = EngineBase.MaxResults)
         {
             BaiduEngine baidu = new BaiduEngine();
             keyword = keyword.Trim();
